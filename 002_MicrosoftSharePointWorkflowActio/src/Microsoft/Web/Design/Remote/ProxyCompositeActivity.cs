@@ -1,0 +1,11 @@
+namespace Microsoft.Web.Design.Remote
+{
+    using System.Workflow.ComponentModel;
+
+    public abstract class ProxyCompositeActivity : CompositeActivity
+    {
+        public ProxyCompositeActivity()
+        {
+        }
+    }
+}
