@@ -4,7 +4,6 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     using System.Collections;
     using System.ComponentModel;
     using System.Workflow.ComponentModel;
-    using System.Workflow.ComponentModel.Compiler;
     using System.Collections.Generic;
     
     

@@ -7,9 +7,7 @@ namespace Microsoft.SharePoint.WorkflowActions
     using System.Workflow.Activities;
     using System.Workflow.Activities.Rules;
     using System.Workflow.ComponentModel;
-    using System.Workflow.ComponentModel.Compiler;
     using System.Workflow.ComponentModel.Serialization;
-    using System.Workflow.Runtime;
 
     [DesignerSerializer(typeof(WorkflowMarkupSerializer), typeof(WorkflowMarkupSerializer)), DesignerSerializer(typeof(DependencyObjectCodeDomSerializer), typeof(CodeDomSerializer)), DesignerSerializer(typeof(ActivityMarkupSerializer), typeof(WorkflowMarkupSerializer)), DesignerSerializer(typeof(ActivityCodeDomSerializer), typeof(CodeDomSerializer)), DesignerSerializer(typeof(ActivityTypeCodeDomSerializer), typeof(TypeCodeDomSerializer))]
     public sealed class BuildStringActivity : Microsoft.Web.Design.Remote.ProxyActivity

@@ -8,9 +8,7 @@ namespace Microsoft.SharePoint.WorkflowActions
     using System.Workflow.Activities;
     using System.Workflow.Activities.Rules;
     using System.Workflow.ComponentModel;
-    using System.Workflow.ComponentModel.Compiler;
     using System.Workflow.ComponentModel.Serialization;
-    using System.Workflow.Runtime;
 
     [DesignerSerializer(typeof(ActivityCodeDomSerializer), typeof(CodeDomSerializer)), DesignerSerializer(typeof(DependencyObjectCodeDomSerializer), typeof(CodeDomSerializer)), DesignerSerializer(typeof(WorkflowMarkupSerializer), typeof(WorkflowMarkupSerializer)), DesignerSerializer(typeof(ActivityMarkupSerializer), typeof(WorkflowMarkupSerializer)), DesignerSerializer(typeof(ActivityTypeCodeDomSerializer), typeof(TypeCodeDomSerializer))]
     public sealed class CheckOutItemActivity : Microsoft.Web.Design.Remote.ProxyActivity

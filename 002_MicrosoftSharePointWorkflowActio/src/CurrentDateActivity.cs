@@ -6,7 +6,6 @@ using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Serialization;
-using System.Workflow.ComponentModel.Design;
 /* Disable "is never used" warnings */
 #pragma warning disable 169
 namespace Microsoft.SharePoint.WorkflowActions

@@ -1,8 +1,6 @@
 namespace Microsoft.SharePoint.WorkflowActions {
     using System.ComponentModel;
     using System.Workflow.ComponentModel;
-    using System.Workflow.ComponentModel.Design;
-    using System.Workflow.ComponentModel.Compiler;
     using System.Workflow.Activities;
     using System.Workflow.Activities.Rules;
     using Microsoft.Web.Design.Remote;

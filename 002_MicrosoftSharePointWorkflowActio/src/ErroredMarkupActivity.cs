@@ -1,7 +1,5 @@
 namespace Microsoft.SharePoint.WorkflowActions {
     using System.Workflow.ComponentModel;
-    using System.Workflow.ComponentModel.Design;
-    using System.Workflow.ComponentModel.Compiler;
     using System.Workflow.Activities;
     using System.Workflow.Activities.Rules;
     using Microsoft.Web.Design.Remote;

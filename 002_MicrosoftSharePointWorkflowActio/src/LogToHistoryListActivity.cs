@@ -7,7 +7,6 @@ using System.ComponentModel.Design.Serialization;
 using System.Runtime.CompilerServices;
 using System.Workflow.ComponentModel.Serialization;
 using System.Workflow.ComponentModel;
-using System.Workflow.ComponentModel.Compiler;
 using System.Workflow.Activities;
 
 namespace Microsoft.SharePoint.WorkflowActions

@@ -4,14 +4,10 @@ using System.ComponentModel.Design.Serialization;
 using System.Collections;
 
 using System.Workflow.ComponentModel;
-using System.Workflow.ComponentModel.Design;
 using System.Workflow.ComponentModel.Serialization;
-using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.Runtime;
 using System.Workflow.Activities;
 using System.Workflow.Activities.Rules;
 using Microsoft.SharePoint;
-using Microsoft.SharePoint.Administration;
 using Microsoft.SharePoint.WorkflowActions;
 using Microsoft.SharePoint.Workflow;
 using Microsoft.Web.Design.Remote;

@@ -77,6 +77,29 @@ namespace Microsoft.SharePoint.WorkflowActions
         {
             return null;
         }
+
+        public CodeExpression Clone()
+        {
+            return new WorkflowAncestorReferenceExpression(_ancestorName, _typeName);
+        }
+
+        public void Decompile(System.Text.StringBuilder parentExpression, CodeExpression expressionPrologue)
+        {
+            // Writes the class name with both names quoted, e.g.
+            // WorkflowAncestorReferenceExpression("workflow1", "System.String").
+            parentExpression.Append(this.GetType().Name);
+            parentExpression.Append("(\"");
+            parentExpression.Append(_ancestorName);
+            parentExpression.Append("\", \"");
+            parentExpression.Append(_typeName);
+            parentExpression.Append("\")");
+        }
+
+        public bool Match(CodeExpression expression)
+        {
+            WorkflowAncestorReferenceExpression other = expression as WorkflowAncestorReferenceExpression;
+            return other != null && _ancestorName == other._ancestorName && _typeName == other._typeName;
+        }
         #endregion
     }
 

@@ -63,6 +63,20 @@ namespace Microsoft.SharePoint.WorkflowActions
             return new RuleLiteralResult(System.Type.GetType(name));
         }
 
+        public CodeExpression Clone()
+        {
+            WorkflowCodeTypeReferenceExpression clone = new WorkflowCodeTypeReferenceExpression();
+            clone.Type = this.Type;
+            clone.QualifiedName = name;
+            return clone;
+        }
+
+        public RuleExpressionInfo Validate(RuleValidation validation, bool isWritten)
+        {
+            // Evaluate yields the named System.Type.
+            return new RuleExpressionInfo(typeof(System.Type));
+        }
+
         public bool Match(System.CodeDom.CodeExpression expression)
         {
             WorkflowCodeTypeReferenceExpression wctre = expression as WorkflowCodeTypeReferenceExpression;

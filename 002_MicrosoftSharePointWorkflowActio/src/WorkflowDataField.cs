@@ -2,7 +2,6 @@ using System;
 using System.CodeDom;
 using System.Collections.ObjectModel;
 using System.Workflow.ComponentModel;
-using System.Workflow.ComponentModel.Design;
 using System.Workflow.ComponentModel.Serialization;
 using System.Workflow.Activities;
 using System.Workflow.Activities.Rules;

@@ -4,7 +4,6 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using System.Workflow.ComponentModel.Design;
     using Microsoft.Web.Design.Remote;
 
     [TypeConverter(typeof(ExpandableObjectConverter))]

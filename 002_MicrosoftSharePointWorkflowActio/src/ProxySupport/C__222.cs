@@ -5,7 +5,6 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport
 	using System.ComponentModel.Design.Serialization;
 	using System.Workflow.ComponentModel;
 	using System.Workflow.ComponentModel.Serialization;
-	using System.Workflow.ComponentModel.Compiler;
 	using Microsoft.Web.Design.Remote;
 	/// <summary>
 	/// ExpandableObjectConverter lets the property grid show this object's members as child rows.

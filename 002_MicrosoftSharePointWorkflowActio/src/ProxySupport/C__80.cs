@@ -6,8 +6,6 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport {
   using Microsoft.SharePoint.WorkflowActions;
   using System.Web.Services;
   using System.Workflow.Activities;
-  using System.Workflow.Runtime;
-  using System.Workflow.Runtime.Hosting;
   using System.DirectoryServices;
 
   /// <summary>

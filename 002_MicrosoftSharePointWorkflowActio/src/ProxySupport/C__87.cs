@@ -13,7 +13,7 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport
   /// StringDictionaryCodeDomSerializer for values of this type.
   /// </summary>
   [TypeConverter(typeof(ExpandableObjectConverter))]
-  [DesignerSerializer(typeof(StringDictionaryCodeDomSerializer), typeof(CodeDomSerializer))]
+  [DesignerSerializer("System.Diagnostics.Design.StringDictionaryCodeDomSerializer, System.Design, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", typeof(CodeDomSerializer))]
   public sealed class C__87 : ProxyObject
   {
     private System.Int32 _Count;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Collections;
 using System.DirectoryServices;
 using System.Workflow.ComponentModel;
-using System.Workflow.ComponentModel.Design;
 using Microsoft.SharePoint.WorkflowActions;
 using Microsoft.Web.Design.Remote;
 namespace Microsoft.SharePoint.WorkflowActions.ProxySupport {

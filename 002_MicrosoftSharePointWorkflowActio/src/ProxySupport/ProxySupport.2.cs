@@ -5,7 +5,6 @@ using System.Xml;
 using System.Resources;
 using System.Workflow.Activities;
 using System.Workflow.ComponentModel;
-using System.Workflow.ComponentModel.Design;
 using Microsoft.Web.Design.Remote;
 
 namespace Microsoft.SharePoint.WorkflowActions.ProxySupport

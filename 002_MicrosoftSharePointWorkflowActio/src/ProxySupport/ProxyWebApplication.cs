@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Web;
 
 using Microsoft.SharePoint;
-using Microsoft.SharePoint.Administration;
 using Microsoft.Web.Design.Remote;
 using Microsoft.SharePoint.WorkflowActions;
 using Microsoft.SharePoint.WorkflowActions.ProxySupport;

@@ -8,9 +8,7 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
     using System.Workflow.Activities;
     using System.Workflow.Activities.Rules;
     using System.Workflow.ComponentModel;
-    using System.Workflow.ComponentModel.Compiler;
     using System.Workflow.ComponentModel.Serialization;
-    using System.Workflow.Runtime;
 
     [DesignerSerializer(typeof(WorkflowMarkupSerializer), typeof(WorkflowMarkupSerializer)), DesignerSerializer(typeof(ActivityMarkupSerializer), typeof(WorkflowMarkupSerializer)), DesignerSerializer(typeof(ActivityCodeDomSerializer), typeof(CodeDomSerializer)), DesignerSerializer(typeof(ActivityTypeCodeDomSerializer), typeof(TypeCodeDomSerializer)), DesignerSerializer(typeof(DependencyObjectCodeDomSerializer), typeof(CodeDomSerializer))]
     public sealed class CheckInItemActivity : Microsoft.Web.Design.Remote.ProxyActivity

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Serialization;
-using System.Workflow.ComponentModel.Compiler;
 using Microsoft.Web.Design.Remote;
 namespace Microsoft.SharePoint.WorkflowActions.WithKey
 {

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel.Design.Serialization;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Serialization;
-using System.Workflow.ComponentModel.Compiler;
 using Microsoft.Web.Design.Remote;
 namespace Microsoft.SharePoint.WorkflowActions.WithKey
 {

@@ -1,11 +1,8 @@
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 using System.Collections;
-using System.Workflow.ComponentModel.Design;
-using System.Workflow.ComponentModel.Compiler;
 using System.Workflow.ComponentModel.Serialization;
 using System.Workflow.ComponentModel;
-using System.Workflow.Runtime;
 using Microsoft.SharePoint.Workflow;
 using Microsoft.Web.Design.Remote;
 using Microsoft.SharePoint.WorkflowActions.ProxySupport;

@@ -1,11 +1,8 @@
 using System;
 using System.ComponentModel.Design;
-using System.Workflow.ComponentModel.Compiler;
 using System.Workflow.ComponentModel.Serialization;
 using System.Workflow.ComponentModel;
-using System.Workflow.ComponentModel.Design;
 using Microsoft.Office.Workflow.Actions;
-using System.Workflow.Runtime;
 using System.Workflow.Activities.Rules;
 using System.Xml.Serialization;
 using Microsoft.Office.Workflow.Actions.ProxySupport;

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System;
 using System.Workflow.ComponentModel;
-using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.ComponentModel.Design;
 using System.Workflow.ComponentModel.Serialization;
 
     using Microsoft.SharePoint;

@@ -2,8 +2,6 @@ namespace Microsoft.Office.Workflow.Actions {
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Workflow.ComponentModel;
-using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.ComponentModel.Design;
 using System.Workflow.ComponentModel.Serialization;
 
 

@@ -1,6 +1,4 @@
 using System.Workflow.Activities;
-using System.Workflow.ComponentModel.Design;
-using System.Workflow.Runtime;
 using System.Workflow.ComponentModel.Serialization;
 using Microsoft.SharePoint.Workflow;
 using Microsoft.Web.Design.Remote;
@@ -9,7 +7,6 @@ using System.Workflow.ComponentModel;
 using System.Resources;
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using System.Workflow.ComponentModel.Compiler;
 using System.Workflow.Activities.Rules;
 using System.ComponentModel.Design.Serialization;
 using System.Xml.Serialization;

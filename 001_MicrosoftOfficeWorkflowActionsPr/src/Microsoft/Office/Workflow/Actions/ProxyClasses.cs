@@ -10,8 +10,6 @@ using System.Globalization;
 using System.Runtime;
 using System.Security.Permissions;
 using System.Workflow.ComponentModel;
-using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.ComponentModel.Design;
 using System.Workflow.ComponentModel.Serialization;
 using Microsoft.SharePoint;
 using Microsoft.SharePoint.Workflow;
