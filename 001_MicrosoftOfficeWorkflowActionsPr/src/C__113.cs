@@ -1,3 +1,6 @@
+using C__2 = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
+using C__37 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
+using C__39 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
 using System;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     /// <summary>

@@ -1,3 +1,5 @@
+using C__37 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
+using C__39 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
 using System;
 using System.ComponentModel;
 using System.Collections;

@@ -1,3 +1,6 @@
+using C__37 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
+using C__39 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
+using C__49 = Microsoft.SharePoint.WorkflowActions.ProxySupport.C__44;
 using System;
 using System.ComponentModel;
 using System.Collections;

@@ -1,3 +1,6 @@
+using C__36 = Microsoft.SharePoint.WorkflowActions.ProxySupport.ServerRole;
+using C__37 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
+using C__39 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     using Microsoft.Web.Design.Remote;
     using System;

@@ -1,3 +1,6 @@
+using C__154 = Microsoft.Office.Workflow.Actions.ProxySupport.ContentTypeId;
+using C__2 = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
+using C__39 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
 using System;
 using System.Collections;
 using System.ComponentModel;

@@ -1,3 +1,7 @@
+using C__144 = Microsoft.Office.Workflow.Actions.ProxySupport.SPWorkflowAssociationCollection;
+using C__149 = Microsoft.Office.Workflow.Actions.ProxySupport.UserResource;
+using C__150 = Microsoft.Office.Workflow.Actions.ProxySupport.UserResourceCollection;
+using C__2 = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport
 {
     using Microsoft.Web.Design.Remote;

@@ -1,3 +1,5 @@
+using C__2 = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
+using C__3 = Microsoft.SharePoint.WorkflowActions.ProxySupport.SPWeAuditMask;
 using System;
 using System.Xml;
 using System.ComponentModel;

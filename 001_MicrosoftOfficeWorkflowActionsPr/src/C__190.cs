@@ -1,3 +1,6 @@
+using C__144 = Microsoft.Office.Workflow.Actions.ProxySupport.SPWorkflowAssociationCollection;
+using C__149 = Microsoft.Office.Workflow.Actions.ProxySupport.UserResource;
+using C__154 = Microsoft.Office.Workflow.Actions.ProxySupport.ContentTypeId;
 #pragma warning disable 1591
 
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {

@@ -1,3 +1,6 @@
+using C__154 = Microsoft.Office.Workflow.Actions.ProxySupport.ContentTypeId;
+using C__173 = Microsoft.SharePoint.WorkflowActions.ProxySupport.C__139;
+using C__2 = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
 #pragma warning disable 1591
 
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {

@@ -1,3 +1,5 @@
+using C__2 = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
+using C__3 = Microsoft.SharePoint.WorkflowActions.ProxySupport.SPWeAuditMask;
 #pragma warning disable 1591
 
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {

@@ -1,3 +1,8 @@
+using C__143 = Microsoft.SharePoint.WorkflowActions.ProxySupport.C__211;
+using C__154 = Microsoft.Office.Workflow.Actions.ProxySupport.ContentTypeId;
+using C__2 = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
+using C__211 = Microsoft.Office.Workflow.Actions.ProxySupport.SPWeb;
+using C__214 = Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowComponent;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport { 
 
 using System;

@@ -1,3 +1,4 @@
+using C__211 = Microsoft.Office.Workflow.Actions.ProxySupport.SPWeb;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport { 
 
 using System;

@@ -1,3 +1,4 @@
+using C__39 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
 using System.ComponentModel;
 using System.Collections;
 using System;

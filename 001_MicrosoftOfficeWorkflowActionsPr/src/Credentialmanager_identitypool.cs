@@ -1,3 +1,4 @@
+using Credentialmanager_status = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     using System;
     using System.Collections;

@@ -1,3 +1,5 @@
+using Credentialmanager_changeschedule = Microsoft.SharePoint.WorkflowActions.ProxySupport.C__41;
+using Credentialmanager_status = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     using System;
     using System.Collections;

@@ -1,3 +1,8 @@
+using C__37 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
+using C__39 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
+using C__77 = Microsoft.SharePoint.WorkflowActions.ProxySupport.C__78;
+using C__78 = Microsoft.Office.Workflow.Actions.ProxySupport.WcfServiceSettingsProxy;
+using IrmSettings = Microsoft.SharePoint.WorkflowActions.ProxySupport.IrmSettingsInfo;
 using System;
 using Microsoft.Web.Design;
 using Microsoft.Web.Design.Remote;

@@ -1,3 +1,4 @@
+using UpgradeContextProxy = Microsoft.Office.Workflow.Actions.ProxySupport.C__38;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     using System;
     using System.ComponentModel;

@@ -1,3 +1,4 @@
+using C__3 = Microsoft.SharePoint.WorkflowActions.ProxySupport.SPWeAuditMask;
 #pragma warning disable 0108, 1591
 namespace Microsoft.Office.Workflow.Actions.ProxySupport
 {

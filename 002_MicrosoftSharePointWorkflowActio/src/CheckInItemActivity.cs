@@ -1,3 +1,4 @@
+using WorkflowContextProxy = Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider;
 namespace Microsoft.SharePoint.WorkflowActions
 {
     using Microsoft.SharePoint.Workflow;

@@ -23,16 +23,16 @@ namespace Microsoft.SharePoint.WorkflowActions
 		/// Registered under the name "__Context". Markup refers to the property by this string, so
 		/// the registered name and the CLR property name must stay identical.
 		/// </summary>
-		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(Microsoft.SharePoint.WorkflowActions.CollectDataTask));
+		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.SharePoint.WorkflowActions.CollectDataTask));
 		/// <summary>
 		/// Visible serialization together with Browsable(true) shows each property in the property
 		/// grid and writes it out with the activity.
 		/// </summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		[Browsable(true)]
-		public Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context
 		{
-			get { return ((Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)(base.GetValue(Microsoft.SharePoint.WorkflowActions.CollectDataTask.__ContextProperty))); }
+			get { return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(base.GetValue(Microsoft.SharePoint.WorkflowActions.CollectDataTask.__ContextProperty))); }
 			set { base.SetValue(Microsoft.SharePoint.WorkflowActions.CollectDataTask.__ContextProperty, value); }
 		}
 		/// <summary>

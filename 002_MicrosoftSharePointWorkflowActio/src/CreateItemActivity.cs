@@ -1,3 +1,4 @@
+using C__220 = Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider;
 using Microsoft.SharePoint.WorkflowActions.ProxySupport;
 using Microsoft.Web.Design.Remote;
 using System;

@@ -1,3 +1,4 @@
+using C__220 = Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider;
 namespace Microsoft.SharePoint.WorkflowActions {
     using System;
     using System.ComponentModel;
@@ -24,7 +25,7 @@ namespace Microsoft.SharePoint.WorkflowActions {
         /// __Context carries no attributes, so it is browsable and serialized by default. Its
         /// C__220 type is shared with the other steps that take a context.
         /// </summary>
-        public static DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(Microsoft.SharePoint.WorkflowActions.DelayUntilActivity));
+        public static DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.SharePoint.WorkflowActions.DelayUntilActivity));
         
         /// <summary>
         /// The name and DateTime type registered here must stay in step with the Until property and

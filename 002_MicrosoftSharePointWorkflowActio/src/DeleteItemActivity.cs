@@ -1,3 +1,4 @@
+using C__220 = Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider;
 namespace Microsoft.SharePoint.WorkflowActions {
     using System.ComponentModel;
     using System.Workflow.ComponentModel;
@@ -22,7 +23,7 @@ namespace Microsoft.SharePoint.WorkflowActions {
         /// Each Register call names its owner type, and here it must be this class.
         /// WithKey.DeleteItemActivity shares the simple name and registers its own properties.
         /// </summary>
-        public static DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(Microsoft.SharePoint.WorkflowActions.DeleteItemActivity));
+        public static DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.SharePoint.WorkflowActions.DeleteItemActivity));
         
         public static DependencyProperty ListIdProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ListId", typeof(string), typeof(Microsoft.SharePoint.WorkflowActions.DeleteItemActivity));
         

@@ -1,3 +1,4 @@
+using C__220 = Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider;
 namespace Microsoft.SharePoint.WorkflowActions {
     using System.ComponentModel;
     using System.Workflow.ComponentModel;
@@ -18,7 +19,7 @@ namespace Microsoft.SharePoint.WorkflowActions {
     [System.ComponentModel.Design.Serialization.DesignerSerializer(typeof(System.Workflow.ComponentModel.Serialization.ActivityTypeCodeDomSerializer), typeof(System.ComponentModel.Design.Serialization.TypeCodeDomSerializer))]
     public sealed class DynamicStringActivity : Microsoft.Web.Design.Remote.ProxyActivity {
         
-        public static DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(Microsoft.SharePoint.WorkflowActions.DynamicStringActivity));
+        public static DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.SharePoint.WorkflowActions.DynamicStringActivity));
         
         /// <summary>
         /// Value holds the template text. It is stored as given, with no parsing or check in this

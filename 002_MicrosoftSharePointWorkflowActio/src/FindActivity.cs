@@ -1,3 +1,4 @@
+using C__220 = Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider;
 namespace Microsoft.SharePoint.WorkflowActions {
     using System.ComponentModel;
     using System.Workflow.ComponentModel;
@@ -24,7 +25,7 @@ namespace Microsoft.SharePoint.WorkflowActions {
         /// </summary>
         public static DependencyProperty ReturnValueProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ReturnValue", typeof(int), typeof(Microsoft.SharePoint.WorkflowActions.FindActivity));
         
-        public static DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(Microsoft.SharePoint.WorkflowActions.FindActivity));
+        public static DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.SharePoint.WorkflowActions.FindActivity));
         
         /// <summary>
         /// ListId, ListItem and FieldName form one group, and ExternalListId and ExternalFieldName

@@ -1,3 +1,4 @@
+using SPWorkflowHistoryEventType = Microsoft.SharePoint.WorkflowActions.ProxySupport.SPWorkflowHistoryEventType;
 using Microsoft.SharePoint.Workflow;
 using Microsoft.Web.Design.Remote;
 using System;

@@ -26,7 +26,7 @@ namespace Microsoft.SharePoint.WorkflowActions
 		/// LookupFunction is a free-form string; nothing here checks its value.
 		/// </summary>
 		public static DependencyProperty LookupFunctionProperty = DependencyProperty.Register("LookupFunction", typeof(string), typeof(global::Microsoft.SharePoint.WorkflowActions.LookupActivity));
-		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(global::Microsoft.SharePoint.WorkflowActions.LookupActivity));
+		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(global::Microsoft.SharePoint.WorkflowActions.LookupActivity));
 		public static DependencyProperty ListIdProperty = DependencyProperty.Register("ListId", typeof(string), typeof(global::Microsoft.SharePoint.WorkflowActions.LookupActivity));
 		/// <summary>
 		/// Unlike the WithKey lookup, the item here is a plain int, so an unset value reads back as
@@ -50,9 +50,9 @@ namespace Microsoft.SharePoint.WorkflowActions
 				SetValue(global::Microsoft.SharePoint.WorkflowActions.LookupActivity.LookupFunctionProperty, value);
 			}
 		}
-		public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context {
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context {
 			get {
-				return (global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)GetValue(global::Microsoft.SharePoint.WorkflowActions.LookupActivity.__ContextProperty);
+				return (global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)GetValue(global::Microsoft.SharePoint.WorkflowActions.LookupActivity.__ContextProperty);
 			}
 			set {
 				SetValue(global::Microsoft.SharePoint.WorkflowActions.LookupActivity.__ContextProperty, value);

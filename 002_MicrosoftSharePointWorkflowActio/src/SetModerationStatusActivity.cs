@@ -17,12 +17,12 @@ namespace Microsoft.SharePoint.WorkflowActions
 	[DesignerSerializer(typeof(DependencyObjectCodeDomSerializer), typeof(CodeDomSerializer))]
 	public sealed class SetModerationStatusActivity : ProxyActivity
 	{
-		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(Microsoft.SharePoint.WorkflowActions.SetModerationStatusActivity));
+		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.SharePoint.WorkflowActions.SetModerationStatusActivity));
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		[Browsable(true)]
-		public Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context
 		{
-			get { return ((Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)(base.GetValue(Microsoft.SharePoint.WorkflowActions.SetModerationStatusActivity.__ContextProperty))); }
+			get { return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(base.GetValue(Microsoft.SharePoint.WorkflowActions.SetModerationStatusActivity.__ContextProperty))); }
 			set { base.SetValue(Microsoft.SharePoint.WorkflowActions.SetModerationStatusActivity.__ContextProperty, value); }
 		}
 		/// <summary>

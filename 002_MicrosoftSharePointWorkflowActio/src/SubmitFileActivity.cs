@@ -55,11 +55,11 @@ namespace Microsoft.SharePoint.WorkflowActions
         /// designer can reopen the activity with its binding intact.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible), Browsable(true)]
-        public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context
+        public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context
         {
             get
             {
-                return ((global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)(base.GetValue(SubmitFileActivity.__ContextProperty)));
+                return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(base.GetValue(SubmitFileActivity.__ContextProperty)));
             }
             set
             {
@@ -160,7 +160,7 @@ namespace Microsoft.SharePoint.WorkflowActions
         /// </summary>
         static SubmitFileActivity()
         {
-            __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(SubmitFileActivity));
+            __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(SubmitFileActivity));
             ActionProperty = DependencyProperty.Register("Action", typeof(string), typeof(SubmitFileActivity));
             DestinationProperty = DependencyProperty.Register("Destination", typeof(string), typeof(SubmitFileActivity));
             ExplanationProperty = DependencyProperty.Register("Explanation", typeof(string), typeof(SubmitFileActivity));

@@ -31,7 +31,7 @@ namespace Microsoft.SharePoint.WorkflowActions
         {
             ContentTypeIdProperty = DependencyProperty.Register("ContentTypeId", typeof(string), typeof(TodoItemTask));
             TitleProperty = DependencyProperty.Register("Title", typeof(string), typeof(TodoItemTask));
-            __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(TodoItemTask));
+            __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(TodoItemTask));
             // AssignedTo is registered as an untyped ArrayList, so any element type is accepted
             // and nothing here checks the assignees.
             AssignedToProperty = DependencyProperty.Register("AssignedTo", typeof(ArrayList), typeof(TodoItemTask));
@@ -83,11 +83,11 @@ namespace Microsoft.SharePoint.WorkflowActions
 
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-        public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context
+        public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context
         {
             get
             {
-                return ((global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)(base.GetValue(TodoItemTask.__ContextProperty)));
+                return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(base.GetValue(TodoItemTask.__ContextProperty)));
             }
             set
             {

@@ -41,11 +41,11 @@ namespace Microsoft.SharePoint.WorkflowActions
 
         #region Public CLR Properties
 
-        public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context
+        public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context
         {
             get
             {
-                return ((global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)(base.GetValue(UpdateItemActivity.__ContextProperty)));
+                return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(base.GetValue(UpdateItemActivity.__ContextProperty)));
             }
             set
             {
@@ -104,7 +104,7 @@ namespace Microsoft.SharePoint.WorkflowActions
         /// </summary>
         static UpdateItemActivity()
         {
-            __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(UpdateItemActivity));
+            __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(UpdateItemActivity));
             ListIdProperty = DependencyProperty.Register("ListId", typeof(string), typeof(UpdateItemActivity));
             ListItemProperty = DependencyProperty.Register("ListItem", typeof(int), typeof(UpdateItemActivity));
             ItemPropertiesProperty = DependencyProperty.Register("ItemProperties", typeof(Hashtable), typeof(UpdateItemActivity));

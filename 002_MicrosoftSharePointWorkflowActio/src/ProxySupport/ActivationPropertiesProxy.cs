@@ -1,3 +1,7 @@
+using C__133 = Microsoft.Office.Workflow.Actions.ProxySupport.C__167;
+using C__157 = Microsoft.Office.Workflow.Actions.ProxySupport.C__191;
+using C__191 = Microsoft.Office.Workflow.Actions.ProxySupport.SPWeb;
+using C__217 = Microsoft.Office.Workflow.Actions.ProxySupport.C__219;
 namespace Microsoft.SharePoint.WorkflowActions.ProxySupport
 {
     using Microsoft.SharePoint.Workflow;
@@ -38,7 +42,7 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport
         private C__133 _HistoryList;
         private C__133 _TaskList;
         private C__217 _Workflow;
-        private C__194 _OriginatorUser;
+        private global::Microsoft.Office.Workflow.Actions.ProxySupport.C__28 _OriginatorUser;
         private object _Context;
         private Hashtable _UpgradedPersistedProperties;
         
@@ -279,7 +283,7 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport
         }
         
         [Browsable(false)]
-        public C__194 OriginatorUser
+        public global::Microsoft.Office.Workflow.Actions.ProxySupport.C__28 OriginatorUser
         {
             get
             {

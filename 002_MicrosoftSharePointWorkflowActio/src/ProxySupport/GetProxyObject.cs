@@ -1,3 +1,16 @@
+using C__0 = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
+using C__113 = Microsoft.Office.Workflow.Actions.ProxySupport.C__113;
+using C__122 = Microsoft.Office.Workflow.Actions.ProxySupport.C__31;
+using C__125 = Microsoft.Office.Workflow.Actions.ProxySupport.C__141;
+using C__127 = Microsoft.Office.Workflow.Actions.ProxySupport.C__128;
+using C__160 = Microsoft.Office.Workflow.Actions.ProxySupport.SPWebCollection;
+using C__18 = Microsoft.Office.Workflow.Actions.ProxySupport.C__29;
+using C__191 = Microsoft.Office.Workflow.Actions.ProxySupport.SPWeb;
+using C__204 = Microsoft.Office.Workflow.Actions.ProxySupport.C__131;
+using C__205 = Microsoft.Office.Workflow.Actions.ProxySupport.C__132;
+using C__27 = Microsoft.Office.Workflow.Actions.ProxySupport.ContentTypeId;
+using C__74 = Microsoft.Office.Workflow.Actions.ProxySupport.C__33;
+using C__8 = Microsoft.Office.Workflow.Actions.ProxySupport.C__8;
 using System;
 using System.Web;
 using System.ComponentModel;
@@ -20,9 +33,9 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport {
 		/// </summary>
 		private C__0 _ApplicationRightsMask;
 		private System.Guid _ID;
-		private C__194 _SystemAccount;
-		private C__194 _Owner;
-		private C__194 _SecondaryContact;
+		private global::Microsoft.Office.Workflow.Actions.ProxySupport.C__28 _SystemAccount;
+		private global::Microsoft.Office.Workflow.Actions.ProxySupport.C__28 _Owner;
+		private global::Microsoft.Office.Workflow.Actions.ProxySupport.C__28 _SecondaryContact;
 		private C__18 _GlobalPermMask;
 		private bool _IISAllowsAnonymous;
 		private string _Protocol;
@@ -54,7 +67,7 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport {
 		private bool _AllowUnsafeUpdates;
 		private C__193 _UserToken;
 		private bool _IsPaired;
-		private C__197 _SearchServiceInstance;
+		private global::Microsoft.Office.Workflow.Actions.ProxySupport.C__122 _SearchServiceInstance;
 		private C__113 _WebApplication;
 		private C__200 _SiteSubscription;
 		private C__204 _ContentDatabase;
@@ -101,11 +114,11 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport {
 		[TypeConverter(typeof(GuidConverter))]
 		public System.Guid ID { get { return this._ID; } }
 		[Browsable(false)]
-		public C__194 SystemAccount { get { return this._SystemAccount; } }
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.C__28 SystemAccount { get { return this._SystemAccount; } }
 		[Browsable(false)]
-		public C__194 Owner { get { return this._Owner; } }
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.C__28 Owner { get { return this._Owner; } }
 		[Browsable(false)]
-		public C__194 SecondaryContact { get { return this._SecondaryContact; } }
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.C__28 SecondaryContact { get { return this._SecondaryContact; } }
 		[TypeConverter(typeof(EnumConverter))]
 		public C__18 GlobalPermMask { get { return this._GlobalPermMask; } }
 		[TypeConverter(typeof(BooleanConverter))]
@@ -165,7 +178,7 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport {
 		[TypeConverter(typeof(BooleanConverter))]
 		public bool IsPaired { get { return this._IsPaired; } set { this._IsPaired = value; } }
 		[Browsable(false)]
-		public C__197 SearchServiceInstance { get { return this._SearchServiceInstance; } }
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.C__122 SearchServiceInstance { get { return this._SearchServiceInstance; } }
 		[Browsable(false)]
 		public C__113 WebApplication { get { return this._WebApplication; } }
 		[Browsable(false)]

@@ -1,3 +1,13 @@
+using C__119 = Microsoft.Office.Workflow.Actions.ProxySupport.C__119;
+using C__120 = Microsoft.Office.Workflow.Actions.ProxySupport.C__120;
+using C__162 = Microsoft.Office.Workflow.Actions.ProxySupport.C__17;
+using C__191 = Microsoft.Office.Workflow.Actions.ProxySupport.SPWeb;
+using C__34 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
+using C__49 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
+using C__50 = Microsoft.Office.Workflow.Actions.ProxySupport.C__38;
+using C__51 = Microsoft.Office.Workflow.Actions.ProxySupport.C__54;
+using C__64 = Microsoft.Office.Workflow.Actions.ProxySupport.C__121;
+using C__66 = Microsoft.Office.Workflow.Actions.ProxySupport.C__66;
 using System;
 using System.Resources;
 using System.ComponentModel;

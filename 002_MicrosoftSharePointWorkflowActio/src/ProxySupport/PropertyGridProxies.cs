@@ -1,3 +1,9 @@
+using DBObjectStatus = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
+using IdentityDescription = Microsoft.Office.Workflow.Actions.ProxySupport.Credentialmanager_managedaccount;
+using SPRights = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
+using SPWorkflowHostingMode = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
+using ServiceAccount = Microsoft.Office.Workflow.Actions.ProxySupport.Credentialmanager_processaccount;
+using WorkflowServiceIdentityType = Microsoft.Office.Workflow.Actions.ProxySupport.Credentialmanager_pooltype;
 using System;
 using System.Collections;
 using System.ComponentModel;

@@ -1,3 +1,5 @@
+using SPReusableSecurity = Microsoft.Office.Workflow.Actions.ProxySupport.C__159;
+using SPRights = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
 using System;
 using System.Collections;
 using System.ComponentModel;

@@ -1,3 +1,9 @@
+using C__168 = Microsoft.Office.Workflow.Actions.ProxySupport.C__21;
+using C__169 = Microsoft.Office.Workflow.Actions.ProxySupport.C__22;
+using C__170 = Microsoft.Office.Workflow.Actions.ProxySupport.C__23;
+using C__171 = Microsoft.Office.Workflow.Actions.ProxySupport.C__24;
+using C__172 = Microsoft.Office.Workflow.Actions.ProxySupport.C__25;
+using C__22 = Microsoft.Office.Workflow.Actions.ProxySupport.UserResource;
 using System;
 using System.ComponentModel;
 using System.Collections;

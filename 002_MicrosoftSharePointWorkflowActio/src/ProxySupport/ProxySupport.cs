@@ -1,3 +1,8 @@
+using DatabaseCollection = Microsoft.Office.Workflow.Actions.ProxySupport.DatabaseCollection;
+using ObjectStatus = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
+using ServiceInstanceCollection = Microsoft.Office.Workflow.Actions.ProxySupport.C__35;
+using UpgradeContextInfo = Microsoft.Office.Workflow.Actions.ProxySupport.C__38;
+using UpgradeStatus = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
 namespace Microsoft.SharePoint.WorkflowActions.ProxySupport
 {
     using System;
@@ -409,7 +414,7 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport
 
         private string _TypeName;
 
-        private ServerInfo _Server;
+        private global::Microsoft.Office.Workflow.Actions.ProxySupport.C__121 _Server;
 
         private ServiceInfo _Service;
 
@@ -495,7 +500,7 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport
         }
 
         [Browsable(false)]
-        public ServerInfo Server
+        public global::Microsoft.Office.Workflow.Actions.ProxySupport.C__121 Server
         {
             get
             {

@@ -22,7 +22,7 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 		/// The context property's type is C__220, referenced as it stands; it is registered like
 		/// every other setting so a workflow can bind it.
 		/// </summary>
-		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.AddListItemPermissionsActivity));
+		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.AddListItemPermissionsActivity));
 		/// <summary>
 		/// Users and Roles are untyped ArrayLists, so nothing here checks element types or requires
 		/// the two lists to match in length.
@@ -39,9 +39,9 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 		/// Every wrapper goes through GetValue and SetValue rather than a field, so the designer
 		/// can bind the value instead of storing a literal.
 		/// </summary>
-		public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context {
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context {
 			get {
-				return (global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)GetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.AddListItemPermissionsActivity.__ContextProperty);
+				return (global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)GetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.AddListItemPermissionsActivity.__ContextProperty);
 			}
 			set {
 				SetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.AddListItemPermissionsActivity.__ContextProperty, value);

@@ -24,12 +24,12 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 		/// Registered against the WithKey type. It is a separate property from the one of the same
 		/// name on the other CollectDataTask, even though both hold the same context type.
 		/// </summary>
-		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask));
+		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask));
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		[Browsable(true)]
-		public Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context
 		{
-			get { return ((Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)(base.GetValue(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask.__ContextProperty))); }
+			get { return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(base.GetValue(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask.__ContextProperty))); }
 			set { base.SetValue(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask.__ContextProperty, value); }
 		}
 		/// <summary>

@@ -1,3 +1,4 @@
+using C__220 = Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider;
 using Microsoft.Web.Design.Remote;
 using Microsoft.SharePoint.Workflow;
 using Microsoft.SharePoint.WorkflowActions.ProxySupport;

@@ -1,3 +1,4 @@
+using C__220 = Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider;
 namespace Microsoft.SharePoint.WorkflowActions.WithKey {
     using System.Workflow.ComponentModel;
     using System.Workflow.Activities;
@@ -22,7 +23,7 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey {
         /// The owner types are spelled with the WithKey namespace. This keeps the properties
         /// attached to this class and not to the int-based class with the same simple name.
         /// </summary>
-        public static DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(Microsoft.SharePoint.WorkflowActions.WithKey.DeleteItemActivity));
+        public static DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.SharePoint.WorkflowActions.WithKey.DeleteItemActivity));
         
         public static DependencyProperty ListIdProperty = System.Workflow.ComponentModel.DependencyProperty.Register("ListId", typeof(string), typeof(Microsoft.SharePoint.WorkflowActions.WithKey.DeleteItemActivity));
         

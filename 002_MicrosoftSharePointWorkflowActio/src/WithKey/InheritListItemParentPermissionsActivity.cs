@@ -20,15 +20,15 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 		/// Only context, list and item are registered here: inheriting from the parent needs no
 		/// user or role lists.
 		/// </summary>
-		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.InheritListItemParentPermissionsActivity));
+		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.InheritListItemParentPermissionsActivity));
 		public static DependencyProperty ListIdProperty = DependencyProperty.Register("ListId", typeof(string), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.InheritListItemParentPermissionsActivity));
 		/// <summary>
 		/// Keyed by SPItemKey, like the other steps in the WithKey namespace.
 		/// </summary>
 		public static DependencyProperty ListItemProperty = DependencyProperty.Register("ListItem", typeof(SPItemKey), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.InheritListItemParentPermissionsActivity));
-		public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context {
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context {
 			get {
-				return (global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)GetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.InheritListItemParentPermissionsActivity.__ContextProperty);
+				return (global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)GetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.InheritListItemParentPermissionsActivity.__ContextProperty);
 			}
 			set {
 				SetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.InheritListItemParentPermissionsActivity.__ContextProperty, value);

@@ -23,7 +23,7 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 		/// </summary>
 		public static DependencyProperty ReturnValueProperty = DependencyProperty.Register("ReturnValue", typeof(object), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.LookupActivity));
 		public static DependencyProperty LookupFunctionProperty = DependencyProperty.Register("LookupFunction", typeof(string), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.LookupActivity));
-		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.LookupActivity));
+		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.LookupActivity));
 		public static DependencyProperty ListIdProperty = DependencyProperty.Register("ListId", typeof(string), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.LookupActivity));
 		/// <summary>
 		/// SPItemKey replaces the plain lookup's int item id; that is the only difference between
@@ -50,9 +50,9 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 				SetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.LookupActivity.LookupFunctionProperty, value);
 			}
 		}
-		public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context {
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context {
 			get {
-				return (global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)GetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.LookupActivity.__ContextProperty);
+				return (global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)GetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.LookupActivity.__ContextProperty);
 			}
 			set {
 				SetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.LookupActivity.__ContextProperty, value);

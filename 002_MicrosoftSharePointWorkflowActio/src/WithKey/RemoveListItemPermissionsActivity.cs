@@ -21,7 +21,7 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 		/// Each DependencyProperty is registered against this class as owner, so copying a line
 		/// from a sibling step without changing the owner type attaches it to the wrong class.
 		/// </summary>
-		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.RemoveListItemPermissionsActivity));
+		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.RemoveListItemPermissionsActivity));
 		/// <summary>
 		/// Users and Roles are plain ArrayLists; an empty or null list is passed through as is,
 		/// with no check made here.
@@ -37,9 +37,9 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 		/// The getter casts whatever is stored straight to C__220; a value of another type set
 		/// through SetValue would fail here at read time.
 		/// </summary>
-		public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context {
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context {
 			get {
-				return (global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)GetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.RemoveListItemPermissionsActivity.__ContextProperty);
+				return (global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)GetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.RemoveListItemPermissionsActivity.__ContextProperty);
 			}
 			set {
 				SetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.RemoveListItemPermissionsActivity.__ContextProperty, value);

@@ -22,7 +22,7 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 		/// The registered name string must equal the property name, or bindings saved in markup
 		/// will not resolve to it.
 		/// </summary>
-		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.ReplaceListItemPermissionsActivity));
+		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(global::Microsoft.SharePoint.WorkflowActions.WithKey.ReplaceListItemPermissionsActivity));
 		/// <summary>
 		/// Users and Roles hold the new grants as untyped lists; nothing here validates their
 		/// contents or relates one list to the other.
@@ -39,9 +39,9 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 		/// Wrapper over the registered context property; reads and writes go only through the
 		/// DependencyProperty store.
 		/// </summary>
-		public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context {
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context {
 			get {
-				return (global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)GetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.ReplaceListItemPermissionsActivity.__ContextProperty);
+				return (global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)GetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.ReplaceListItemPermissionsActivity.__ContextProperty);
 			}
 			set {
 				SetValue(global::Microsoft.SharePoint.WorkflowActions.WithKey.ReplaceListItemPermissionsActivity.__ContextProperty, value);

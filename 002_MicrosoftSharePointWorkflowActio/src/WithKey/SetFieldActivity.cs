@@ -21,10 +21,10 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 		/// <summary>
 		/// Holds the workflow context passed to the step.
 		/// </summary>
-		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(Microsoft.SharePoint.WorkflowActions.WithKey.SetFieldActivity));
-		public Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context
+		public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.SharePoint.WorkflowActions.WithKey.SetFieldActivity));
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context
 		{
-			get { return ((Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)(base.GetValue(Microsoft.SharePoint.WorkflowActions.WithKey.SetFieldActivity.__ContextProperty))); }
+			get { return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(base.GetValue(Microsoft.SharePoint.WorkflowActions.WithKey.SetFieldActivity.__ContextProperty))); }
 			set { base.SetValue(Microsoft.SharePoint.WorkflowActions.WithKey.SetFieldActivity.__ContextProperty, value); }
 		}
 		/// <summary>

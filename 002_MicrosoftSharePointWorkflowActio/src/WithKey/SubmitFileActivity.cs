@@ -49,11 +49,11 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
         /// designer reloads.
         /// </summary>
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible), Browsable(true)]
-        public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context
+        public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context
         {
             get
             {
-                return ((global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)(base.GetValue(SubmitFileActivity.__ContextProperty)));
+                return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(base.GetValue(SubmitFileActivity.__ContextProperty)));
             }
             set
             {
@@ -152,7 +152,7 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
         /// </summary>
         static SubmitFileActivity()
         {
-            __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(SubmitFileActivity));
+            __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(SubmitFileActivity));
             ActionProperty = DependencyProperty.Register("Action", typeof(string), typeof(SubmitFileActivity));
             DestinationProperty = DependencyProperty.Register("Destination", typeof(string), typeof(SubmitFileActivity));
             ExplanationProperty = DependencyProperty.Register("Explanation", typeof(string), typeof(SubmitFileActivity));

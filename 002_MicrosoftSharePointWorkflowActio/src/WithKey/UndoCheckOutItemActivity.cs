@@ -36,11 +36,11 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 
         #region Public CLR Properties
 
-        public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context
+        public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context
         {
             get
             {
-                return ((global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)(base.GetValue(UndoCheckOutItemActivity.__ContextProperty)));
+                return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(base.GetValue(UndoCheckOutItemActivity.__ContextProperty)));
             }
             set
             {
@@ -84,7 +84,7 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
         /// </summary>
         static UndoCheckOutItemActivity()
         {
-            __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(UndoCheckOutItemActivity));
+            __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(UndoCheckOutItemActivity));
             ListIdProperty = DependencyProperty.Register("ListId", typeof(string), typeof(UndoCheckOutItemActivity));
             ListItemProperty = DependencyProperty.Register("ListItem", typeof(SPItemKey), typeof(UndoCheckOutItemActivity));
         }

@@ -38,11 +38,11 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 
         #region Public CLR Properties
 
-        public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220 __Context
+        public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context
         {
             get
             {
-                return ((global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220)(base.GetValue(UpdateItemActivity.__ContextProperty)));
+                return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(base.GetValue(UpdateItemActivity.__ContextProperty)));
             }
             set
             {
@@ -102,7 +102,7 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
         /// </summary>
         static UpdateItemActivity()
         {
-            __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.C__220), typeof(UpdateItemActivity));
+            __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(UpdateItemActivity));
             ListIdProperty = DependencyProperty.Register("ListId", typeof(string), typeof(UpdateItemActivity));
             ListItemProperty = DependencyProperty.Register("ListItem", typeof(SPItemKey), typeof(UpdateItemActivity));
             ItemPropertiesProperty = DependencyProperty.Register("ItemProperties", typeof(Hashtable), typeof(UpdateItemActivity));

@@ -1,3 +1,4 @@
+using ContentTypeId = Microsoft.Office.Workflow.Actions.ProxySupport.ContentTypeId;
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -110,12 +111,12 @@ namespace Microsoft.Office.Workflow.Actions
         /// The property type is the one named in ProxySupport. Values bound here must be of exactly
         /// that type, or SetValue rejects them.
         /// </summary>
-        public static DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(Microsoft.Office.Workflow.Actions.ProxySupport.C__213), typeof(Microsoft.Office.Workflow.Actions.ApprovalTaskProcess));
-		public Microsoft.Office.Workflow.Actions.ProxySupport.C__213 __Context
+        public static DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.Office.Workflow.Actions.ApprovalTaskProcess));
+		public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context
 		{
 			get
 			{
-				return ((Microsoft.Office.Workflow.Actions.ProxySupport.C__213)(base.GetValue(Microsoft.Office.Workflow.Actions.ApprovalTaskProcess.__ContextProperty)));
+				return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(base.GetValue(Microsoft.Office.Workflow.Actions.ApprovalTaskProcess.__ContextProperty)));
 			}
 			set
 			{
@@ -459,12 +460,12 @@ namespace Microsoft.Office.Workflow.Actions
 		/// <summary>
 		/// Typed with a ProxySupport class and bound the same way as __Context.
 		/// </summary>
-		public static DependencyProperty __ActivationPropertiesProperty = DependencyProperty.Register("__ActivationProperties", typeof(Microsoft.Office.Workflow.Actions.ProxySupport.C__220), typeof(Microsoft.Office.Workflow.Actions.ApprovalTaskProcess));
-		public Microsoft.Office.Workflow.Actions.ProxySupport.C__220 __ActivationProperties
+		public static DependencyProperty __ActivationPropertiesProperty = DependencyProperty.Register("__ActivationProperties", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.ActivationPropertiesProxy), typeof(Microsoft.Office.Workflow.Actions.ApprovalTaskProcess));
+		public global::Microsoft.SharePoint.WorkflowActions.ProxySupport.ActivationPropertiesProxy __ActivationProperties
 		{
 			get
 			{
-				return ((Microsoft.Office.Workflow.Actions.ProxySupport.C__220)(base.GetValue(Microsoft.Office.Workflow.Actions.ApprovalTaskProcess.__ActivationPropertiesProperty)));
+				return ((global::Microsoft.SharePoint.WorkflowActions.ProxySupport.ActivationPropertiesProxy)(base.GetValue(Microsoft.Office.Workflow.Actions.ApprovalTaskProcess.__ActivationPropertiesProperty)));
 			}
 			set
 			{

@@ -13,11 +13,11 @@ namespace Microsoft.Office.Workflow.Actions {
     [DesignerSerializer(typeof(DependencyObjectCodeDomSerializer), typeof(CodeDomSerializer))]
     public sealed class DeleteDraftsActivity : Microsoft.Web.Design.Remote.ProxyActivity {
 
-        public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(ProxySupport.C__213), typeof(Microsoft.Office.Workflow.Actions.DeleteDraftsActivity));
+        public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.Office.Workflow.Actions.DeleteDraftsActivity));
 
-        public ProxySupport.C__213 __Context {
+        public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context {
             get {
-                return ((ProxySupport.C__213)(GetValue(Microsoft.Office.Workflow.Actions.DeleteDraftsActivity.__ContextProperty)));
+                return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(GetValue(Microsoft.Office.Workflow.Actions.DeleteDraftsActivity.__ContextProperty)));
             }
             set {
                 SetValue(Microsoft.Office.Workflow.Actions.DeleteDraftsActivity.__ContextProperty, value);

@@ -17,13 +17,13 @@ namespace Microsoft.Office.Workflow.Actions {
     [System.ComponentModel.Design.Serialization.DesignerSerializer(typeof(System.Workflow.ComponentModel.Serialization.WorkflowMarkupSerializer), typeof(System.Workflow.ComponentModel.Serialization.WorkflowMarkupSerializer))]
     [System.ComponentModel.Design.Serialization.DesignerSerializer(typeof(System.Workflow.ComponentModel.Serialization.ActivityMarkupSerializer), typeof(System.Workflow.ComponentModel.Serialization.WorkflowMarkupSerializer))]
     public sealed class DeletePreviousVersionsActivity : Microsoft.Web.Design.Remote.ProxyActivity {
-        public static System.Workflow.ComponentModel.DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(Microsoft.Office.Workflow.Actions.ProxySupport.C__213), typeof(Microsoft.Office.Workflow.Actions.DeletePreviousVersionsActivity));
+        public static System.Workflow.ComponentModel.DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.Office.Workflow.Actions.DeletePreviousVersionsActivity));
         public static System.Workflow.ComponentModel.DependencyProperty __ListIdProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__ListId", typeof(System.String), typeof(Microsoft.Office.Workflow.Actions.DeletePreviousVersionsActivity));
         public static System.Workflow.ComponentModel.DependencyProperty __ListItemProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__ListItem", typeof(Microsoft.SharePoint.Workflow.SPItemKey), typeof(Microsoft.Office.Workflow.Actions.DeletePreviousVersionsActivity));
 
-        public Microsoft.Office.Workflow.Actions.ProxySupport.C__213 __Context {
+        public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context {
             get {
-                return ((Microsoft.Office.Workflow.Actions.ProxySupport.C__213)(this.GetValue(Microsoft.Office.Workflow.Actions.DeletePreviousVersionsActivity.__ContextProperty)));
+                return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(this.GetValue(Microsoft.Office.Workflow.Actions.DeletePreviousVersionsActivity.__ContextProperty)));
             }
             set {
                 this.SetValue(Microsoft.Office.Workflow.Actions.DeletePreviousVersionsActivity.__ContextProperty, value);

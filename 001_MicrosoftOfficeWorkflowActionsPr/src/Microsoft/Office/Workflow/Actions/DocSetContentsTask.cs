@@ -1,3 +1,6 @@
+using C__213 = Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider;
+using C__220 = Microsoft.SharePoint.WorkflowActions.ProxySupport.ActivationPropertiesProxy;
+using ContentTypeId = Microsoft.Office.Workflow.Actions.ProxySupport.ContentTypeId;
 namespace Microsoft.Office.Workflow.Actions {
 using System.Collections;
 using System.ComponentModel;
@@ -66,7 +69,7 @@ using System.Workflow.ComponentModel.Serialization;
         /// __Context is typed as the proxy class C__213 rather than a SharePoint type, so binding
         /// at design time resolves against the proxy.
         /// </summary>
-        public static System.Workflow.ComponentModel.DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(Microsoft.Office.Workflow.Actions.ProxySupport.C__213), typeof(Microsoft.Office.Workflow.Actions.DocSetContentsTask));
+        public static System.Workflow.ComponentModel.DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.Office.Workflow.Actions.DocSetContentsTask));
         public C__213 __Context {
             get {
                 return ((C__213)(this.GetValue(__ContextProperty)));
@@ -392,7 +395,7 @@ using System.Workflow.ComponentModel.Serialization;
         /// <summary>
         /// __ActivationProperties is typed as the proxy class C__220.
         /// </summary>
-        public static System.Workflow.ComponentModel.DependencyProperty __ActivationPropertiesProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__ActivationProperties", typeof(Microsoft.Office.Workflow.Actions.ProxySupport.C__220), typeof(Microsoft.Office.Workflow.Actions.DocSetContentsTask));
+        public static System.Workflow.ComponentModel.DependencyProperty __ActivationPropertiesProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__ActivationProperties", typeof(global::Microsoft.SharePoint.WorkflowActions.ProxySupport.ActivationPropertiesProxy), typeof(Microsoft.Office.Workflow.Actions.DocSetContentsTask));
         public C__220 __ActivationProperties {
             get {
                 return ((C__220)(this.GetValue(__ActivationPropertiesProperty)));

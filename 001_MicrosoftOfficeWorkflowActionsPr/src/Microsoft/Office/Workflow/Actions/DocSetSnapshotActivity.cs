@@ -1,3 +1,4 @@
+using C__213 = Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider;
 namespace Microsoft.Office.Workflow.Actions {
 using System.ComponentModel;
 using System.ComponentModel.Design;
@@ -25,7 +26,7 @@ using System.Workflow.ComponentModel.Serialization;
         /// DocSetSnapshotActivity's properties are marked Browsable and Visible, so all of them
         /// show in the property grid and are written to markup.
         /// </summary>
-        public static System.Workflow.ComponentModel.DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(Microsoft.Office.Workflow.Actions.ProxySupport.C__213), typeof(Microsoft.Office.Workflow.Actions.DocSetSnapshotActivity));
+        public static System.Workflow.ComponentModel.DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.Office.Workflow.Actions.DocSetSnapshotActivity));
 		[System.ComponentModel.Browsable(true)]
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		public C__213 __Context {

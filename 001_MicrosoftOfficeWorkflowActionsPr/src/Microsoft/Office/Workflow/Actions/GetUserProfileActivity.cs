@@ -1,3 +1,5 @@
+using C__213 = Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider;
+using User = Microsoft.Office.Workflow.Actions.ProxySupport.C__28;
 namespace Microsoft.Office.Workflow.Actions {
 using System.ComponentModel;
 using System.ComponentModel.Design;
@@ -23,7 +25,7 @@ using System.Workflow.ComponentModel.Serialization;
         /// GetUserProfileActivity's properties are Browsable and Visible, except ReturnValue, which
         /// has no attributes.
         /// </summary>
-        public static System.Workflow.ComponentModel.DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(Microsoft.Office.Workflow.Actions.ProxySupport.C__213), typeof(Microsoft.Office.Workflow.Actions.GetUserProfileActivity));
+        public static System.Workflow.ComponentModel.DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.Office.Workflow.Actions.GetUserProfileActivity));
 
 		[System.ComponentModel.Browsable(true)]
 		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]

@@ -18,13 +18,13 @@ namespace Microsoft.Office.Workflow.Actions {
     [DesignerSerializer(typeof(ActivityTypeCodeDomSerializer), typeof(TypeCodeDomSerializer))]
     [DesignerSerializer(typeof(DependencyObjectCodeDomSerializer), typeof(CodeDomSerializer))]
     public sealed class LookUpManagerOfActivity: Microsoft.Web.Design.Remote.ProxyActivity {
-        public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(Microsoft.Office.Workflow.Actions.ProxySupport.C__213), typeof(Microsoft.Office.Workflow.Actions.LookUpManagerOfActivity));
+        public static DependencyProperty __ContextProperty = DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.Office.Workflow.Actions.LookUpManagerOfActivity));
 
         [Browsable(true)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)] //force serialization
-        public Microsoft.Office.Workflow.Actions.ProxySupport.C__213 __Context {
+        public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context {
             get {
-                return ((Microsoft.Office.Workflow.Actions.ProxySupport.C__213)(GetValue(Microsoft.Office.Workflow.Actions.LookUpManagerOfActivity.__ContextProperty)));
+                return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(GetValue(Microsoft.Office.Workflow.Actions.LookUpManagerOfActivity.__ContextProperty)));
             }
             set {
                 SetValue(Microsoft.Office.Workflow.Actions.LookUpManagerOfActivity.__ContextProperty, value);

@@ -1,3 +1,6 @@
+using Site = Microsoft.SharePoint.WorkflowActions.ProxySupport.C__211;
+using User = Microsoft.Office.Workflow.Actions.ProxySupport.C__28;
+using WorkflowManualStartBit = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
 using System;
 using System.Web;
 using System.Collections;
@@ -22,7 +25,7 @@ namespace Microsoft.Office.Workflow.Actions
         public sealed class ListItemValueProvider : Microsoft.Web.Design.Remote.ProxyObject
         {
             private SPWorkflowUserContext _RunAsUser;
-            private Web _Web;
+            private SPWeb _Web;
 
             /// <summary>
             /// Returns an empty string, so the property grid shows no summary text when this object
@@ -41,7 +44,7 @@ namespace Microsoft.Office.Workflow.Actions
                 set { _RunAsUser = value; }
             }
             [Browsable(false)]
-            public Web Web
+            public SPWeb Web
             {
                 get { return _Web; }
             }
@@ -91,7 +94,7 @@ namespace Microsoft.Office.Workflow.Actions
         {
             private ListItemValueProvider _WorkflowWebProvider;
             private Site _Site;
-            private Web _Web;
+            private SPWeb _Web;
             private string _ListId;
             private int _ItemId;
             private Guid _WorkflowInstanceId;
@@ -128,7 +131,7 @@ namespace Microsoft.Office.Workflow.Actions
                 get { return _Site; }
             }
             [Browsable(false)]
-            public Web Web
+            public SPWeb Web
             {
                 get { return _Web; }
             }
@@ -895,7 +898,7 @@ namespace Microsoft.Office.Workflow.Actions
                     // Unlike the other value-type fields, this one is unboxed rather than
                     // converted. The dictionary must hold a boxed ulong, not a string, an enum
                     // value or an int.
-                    _PermissionsManual = (Microsoft.SharePoint.Workflow.WorkflowManualStartBit)(ulong)pVarTemp;
+                    _PermissionsManual = (global::Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions)(ulong)pVarTemp;
                 }
                 pVarTemp = propertyValues[380862301];
                 if (pVarTemp != null)

@@ -18,13 +18,13 @@ namespace Microsoft.Office.Workflow.Actions {
     [System.ComponentModel.Design.Serialization.DesignerSerializer(typeof(System.Workflow.ComponentModel.Serialization.DependencyObjectCodeDomSerializer), typeof(System.ComponentModel.Design.Serialization.CodeDomSerializer))]
     [System.ComponentModel.Design.Serialization.DesignerSerializer(typeof(System.Workflow.ComponentModel.Serialization.WorkflowMarkupSerializer), typeof(System.Workflow.ComponentModel.Serialization.WorkflowMarkupSerializer))]
     public sealed class UndeclareRecordActivity : Microsoft.Web.Design.Remote.ProxyActivity {
-        public static System.Workflow.ComponentModel.DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(Microsoft.Office.Workflow.Actions.ProxySupport.C__213), typeof(Microsoft.Office.Workflow.Actions.UndeclareRecordActivity));
+        public static System.Workflow.ComponentModel.DependencyProperty __ContextProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__Context", typeof(global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider), typeof(Microsoft.Office.Workflow.Actions.UndeclareRecordActivity));
         public static System.Workflow.ComponentModel.DependencyProperty __ListIdProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__ListId", typeof(System.String), typeof(Microsoft.Office.Workflow.Actions.UndeclareRecordActivity));
         public static System.Workflow.ComponentModel.DependencyProperty __ListItemProperty = System.Workflow.ComponentModel.DependencyProperty.Register("__ListItem", typeof(Microsoft.SharePoint.Workflow.SPItemKey), typeof(Microsoft.Office.Workflow.Actions.UndeclareRecordActivity));
 
-        public Microsoft.Office.Workflow.Actions.ProxySupport.C__213 __Context {
+        public global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider __Context {
             get {
-                return ((Microsoft.Office.Workflow.Actions.ProxySupport.C__213)(this.GetValue(Microsoft.Office.Workflow.Actions.UndeclareRecordActivity.__ContextProperty)));
+                return ((global::Microsoft.Office.Workflow.Actions.ProxySupport.WorkflowItemValueProvider)(this.GetValue(Microsoft.Office.Workflow.Actions.UndeclareRecordActivity.__ContextProperty)));
             }
             set {
                 this.SetValue(Microsoft.Office.Workflow.Actions.UndeclareRecordActivity.__ContextProperty, value);
