@@ -4,21 +4,21 @@
 // Flags, which lets EnumConverter show any number in the property grid.
 namespace Microsoft.Office.Workflow.Actions {
     /// <summary>
-    /// Values of ApprovalTaskProcess.DurationUnit, DocSetContentsTask.DurationUnit. The proxies unbox them as int.
+    /// Values of ApprovalTaskProcess.DurationUnit, DocSetContentsTask.DurationUnit.
     /// </summary>
     [System.Flags]
     public enum DurationUnit {
     }
 
     /// <summary>
-    /// Values of ApprovalTaskProcess.PermissionSet, DocSetContentsTask.PermissionSet. The proxies unbox them as int.
+    /// Values of ApprovalTaskProcess.PermissionSet, DocSetContentsTask.PermissionSet.
     /// </summary>
     [System.Flags]
     public enum OfficeTaskPermissionSet {
     }
 
     /// <summary>
-    /// Values of ApprovalTaskProcess.OverdueRepeat, DocSetContentsTask.OverdueRepeat. The proxies unbox them as int.
+    /// Values of ApprovalTaskProcess.OverdueRepeat, DocSetContentsTask.OverdueRepeat.
     /// </summary>
     [System.Flags]
     public enum OverdueRepeat {
@@ -33,7 +33,7 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     }
 
     /// <summary>
-    /// Values of ZonePolicySettingsProxy.AnonymousPolicy. The proxies unbox them as int.
+    /// Values of ZonePolicySettingsProxy.AnonymousPolicy.
     /// </summary>
     [System.Flags]
     public enum AnonymousPolicyKind {
@@ -110,14 +110,14 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     }
 
     /// <summary>
-    /// Values of C__13.QueryThrottleMode. The proxies unbox them as int.
+    /// Values of C__13.QueryThrottleMode.
     /// </summary>
     [System.Flags]
     public enum C__12 {
     }
 
     /// <summary>
-    /// Values of C__128.Scope. The proxies unbox them as int.
+    /// Values of C__128.Scope.
     /// </summary>
     [System.Flags]
     public enum C__127 {
