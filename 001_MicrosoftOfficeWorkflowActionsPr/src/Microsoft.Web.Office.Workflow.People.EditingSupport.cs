@@ -1,4 +1,4 @@
-using UpgradeContextProxy = Microsoft.Office.Workflow.Actions.ProxySupport.C__38;
+using UpgradeContextProxy = Microsoft.SharePoint.WorkflowActions.ProxySupport.UpgradeContext_9da8697bd88549eea6b70cd4f6a89db4;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     using System;
     using System.ComponentModel;

@@ -1,3 +1,13 @@
+using C__113 = Microsoft.Office.Workflow.Actions.ProxySupport.C__113;
+using C__119 = Microsoft.Office.Workflow.Actions.ProxySupport.C__119;
+using C__120 = Microsoft.Office.Workflow.Actions.ProxySupport.C__120;
+using C__127 = Microsoft.Office.Workflow.Actions.ProxySupport.C__128;
+using C__34 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
+using C__49 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
+using C__50 = Microsoft.SharePoint.WorkflowActions.ProxySupport.UpgradeContext_9da8697bd88549eea6b70cd4f6a89db4;
+using C__64 = Microsoft.Office.Workflow.Actions.ProxySupport.C__121;
+using C__67 = Microsoft.Office.Workflow.Actions.ProxySupport.C__67;
+using C__91 = Microsoft.Office.Workflow.Actions.ProxySupport.C__90;
 using System;
 using Microsoft.Web.Design.Remote;
 using System.Collections;
@@ -16,8 +26,8 @@ public sealed class C__204 : ProxyObject
   private bool _IsAttachedToFarm;
   private bool _ExistsInFarm;
   private string _Server;
-  private C__197 _SearchServiceInstance;
-  private C__201 _PreferredTimerServiceInstance;
+  private global::Microsoft.Office.Workflow.Actions.ProxySupport.C__122 _SearchServiceInstance;
+  private global::Microsoft.Office.Workflow.Actions.ProxySupport.C__126 _PreferredTimerServiceInstance;
   private string _TypeName;
   private int _CurrentSiteCount;
   private int _WarningSiteCount;
@@ -27,7 +37,7 @@ public sealed class C__204 : ProxyObject
   private C__91 _Sites;
   private bool _IsPaired;
   private bool _CanMigrate;
-  private C__202 _RemoteBlobStorageSettings;
+  private global::Microsoft.Office.Workflow.Actions.ProxySupport.C__129 _RemoteBlobStorageSettings;
   private C__40 _SiteSubscriptions;
   private string _NormalizedDataSource;
   private C__67 _ServiceInstance;
@@ -38,7 +48,7 @@ public sealed class C__204 : ProxyObject
   private string _Username;
   private string _Password;
   private bool _Exists;
-  private C__203 _Snapshots;
+  private global::Microsoft.Office.Workflow.Actions.ProxySupport.C__130 _Snapshots;
   private bool _IsReadOnly;
   private bool _IncludeInVssBackup;
   private ulong _DiskSizeRequired;
@@ -110,7 +120,7 @@ public sealed class C__204 : ProxyObject
   /// Browsable(false) hides this reference from the grid. Code can still read it.
   /// </summary>
   [Browsable(false)]
-  public C__197 SearchServiceInstance
+  public global::Microsoft.Office.Workflow.Actions.ProxySupport.C__122 SearchServiceInstance
   {
     get
     {
@@ -120,7 +130,7 @@ public sealed class C__204 : ProxyObject
 
   
   [Browsable(false)]
-  public C__201 PreferredTimerServiceInstance
+  public global::Microsoft.Office.Workflow.Actions.ProxySupport.C__126 PreferredTimerServiceInstance
   {
     get
     {
@@ -234,7 +244,7 @@ public sealed class C__204 : ProxyObject
 
   
   [Browsable(false)]
-  public C__202 RemoteBlobStorageSettings
+  public global::Microsoft.Office.Workflow.Actions.ProxySupport.C__129 RemoteBlobStorageSettings
   {
     get
     {
@@ -351,7 +361,7 @@ public sealed class C__204 : ProxyObject
 
   
   [Browsable(false)]
-  public C__203 Snapshots
+  public global::Microsoft.Office.Workflow.Actions.ProxySupport.C__130 Snapshots
   {
     get
     {

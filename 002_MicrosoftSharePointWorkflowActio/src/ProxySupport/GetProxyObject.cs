@@ -6,7 +6,6 @@ using C__127 = Microsoft.Office.Workflow.Actions.ProxySupport.C__128;
 using C__160 = Microsoft.Office.Workflow.Actions.ProxySupport.SPWebCollection;
 using C__18 = Microsoft.Office.Workflow.Actions.ProxySupport.C__29;
 using C__191 = Microsoft.Office.Workflow.Actions.ProxySupport.SPWeb;
-using C__204 = Microsoft.Office.Workflow.Actions.ProxySupport.C__131;
 using C__205 = Microsoft.Office.Workflow.Actions.ProxySupport.C__132;
 using C__27 = Microsoft.Office.Workflow.Actions.ProxySupport.ContentTypeId;
 using C__74 = Microsoft.Office.Workflow.Actions.ProxySupport.C__33;
