@@ -5,6 +5,10 @@ using System.Workflow.ComponentModel;
 using Microsoft.SharePoint.WorkflowActions;
 using Xunit;
 
+// Mono's TypeDescriptor can hand a second thread plain reflection descriptors while it registers
+// a type's description provider, so tests that read the grid run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Backend.Tests
 {
     public class WorkflowRootTests

@@ -27,6 +27,10 @@ using System.Workflow.ComponentModel.Serialization;
     [System.ComponentModel.Design.Serialization.DesignerSerializer(typeof(System.Workflow.ComponentModel.Serialization.ActivityTypeCodeDomSerializer), typeof(System.ComponentModel.Design.Serialization.TypeCodeDomSerializer))]
     public sealed class DocSetContentsTask : Microsoft.Web.Design.Remote.ProxyCompositeActivity 
     {
+        public DocSetContentsTask() {
+            this.Initialize();
+        }
+
         /// <summary>
         /// The owning type passed to Register must be this class; copying a block into another
         /// activity without changing it attaches the property to the wrong type.
