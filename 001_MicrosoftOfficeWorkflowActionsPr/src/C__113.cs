@@ -1,6 +1,7 @@
 using C__2 = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
 using C__37 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
 using C__39 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
+using C__53 = Microsoft.SharePoint.WorkflowActions.ProxySupport.JobDefinitionCollection_b3314b69a6a440e387dde22546473e49;
 using System;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     /// <summary>

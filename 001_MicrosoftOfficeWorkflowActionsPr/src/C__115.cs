@@ -1,5 +1,8 @@
 using C__37 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
 using C__39 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
+using C__51 = Microsoft.SharePoint.WorkflowActions.ProxySupport.ListCollection_b61e2fadb1f24a2c9651bc991b4e5e9a;
+using C__52 = Microsoft.SharePoint.WorkflowActions.ProxySupport.ApplicationCollection_a0fde7892f3b4e2eaaa99a6c9d3bb9f7;
+using C__53 = Microsoft.SharePoint.WorkflowActions.ProxySupport.JobDefinitionCollection_b3314b69a6a440e387dde22546473e49;
 using System;
 using System.ComponentModel;
 using System.Collections;

@@ -1,5 +1,6 @@
 using C__37 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
 using C__39 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
+using C__66 = Microsoft.SharePoint.WorkflowActions.ProxySupport.ActionLinkInfo;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     using Microsoft.Web.Design.Remote;
     using System;

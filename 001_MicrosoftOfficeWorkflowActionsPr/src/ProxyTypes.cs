@@ -236,27 +236,6 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     }
 
     /// <summary>
-    /// Proxy of the server object held in C__115.Instances, C__79.Instances.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class C__51 : Microsoft.Web.Design.Remote.ProxyObject {
-    }
-
-    /// <summary>
-    /// Proxy of the server object held in C__115.Applications, C__79.Applications.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class C__52 : Microsoft.Web.Design.Remote.ProxyObject {
-    }
-
-    /// <summary>
-    /// Proxy of the server object held in C__113.JobDefinitions, C__115.JobDefinitions, C__79.JobDefinitions.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class C__53 : Microsoft.Web.Design.Remote.ProxyObject {
-    }
-
-    /// <summary>
     /// Proxy of the server object held in C__122.Service, C__126.Service, C__94.Service.
     /// </summary>
     [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
@@ -310,13 +289,6 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     /// </summary>
     [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
     public sealed class C__63 : Microsoft.Web.Design.Remote.ProxyObject {
-    }
-
-    /// <summary>
-    /// Proxy of the server object held in C__122.ManageLink, C__122.ProvisionLink, C__122.UnprovisionLink, C__126.ManageLink, C__126.ProvisionLink, C__126.UnprovisionLink, C__94.ManageLink, C_.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class C__66 : Microsoft.Web.Design.Remote.ProxyObject {
     }
 
     /// <summary>
@@ -467,24 +439,10 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     }
 
     /// <summary>
-    /// Proxy of the server object held in SPWeb.Files.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class SPFileCollection : Microsoft.Web.Design.Remote.ProxyObject {
-    }
-
-    /// <summary>
     /// Proxy of the server object held in SPWeb.Folders.
     /// </summary>
     [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
     public sealed class SPFolderCollection : Microsoft.Web.Design.Remote.ProxyObject {
-    }
-
-    /// <summary>
-    /// Proxy of the server object held in SPWeb.Groups, SPWeb.SiteGroups.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class SPGroupCollection : Microsoft.Web.Design.Remote.ProxyObject {
     }
 
     /// <summary>

@@ -7,7 +7,7 @@ using C__49 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibil
 using C__50 = Microsoft.SharePoint.WorkflowActions.ProxySupport.UpgradeContext_9da8697bd88549eea6b70cd4f6a89db4;
 using C__51 = Microsoft.Office.Workflow.Actions.ProxySupport.C__54;
 using C__64 = Microsoft.Office.Workflow.Actions.ProxySupport.C__121;
-using C__66 = Microsoft.Office.Workflow.Actions.ProxySupport.C__66;
+using C__66 = Microsoft.SharePoint.WorkflowActions.ProxySupport.ActionLinkInfo;
 using System;
 using System.Resources;
 using System.ComponentModel;
