@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
-using System.Reflection;
 using System.Workflow.ComponentModel;
 using Microsoft.Office.Workflow.Actions;
 using Microsoft.Office.Workflow.Actions.ProxySupport;
@@ -23,25 +22,6 @@ namespace Backend.Tests
             context.Initialize("Documents", 7, Guid.NewGuid(), null, null, "Approval", null, "Report.docx", null, null, null, null, null, null, "http://server/web", null);
             context.ApplyValues(new Hashtable { { 780697463, 12L }, { -1528673364, null } });
             return context;
-        }
-
-        private static ActivationPropertiesProxy FilledActivation()
-        {
-            ActivationPropertiesProxy activation = new ActivationPropertiesProxy();
-            activation.Initialize("Template", "<assoc/>", null, Guid.NewGuid(), null, null, null, "owner", null, 3, null, null, null, null, "http://server/web", null, null, null, null);
-            activation.ApplyValues(new Hashtable { { 1568412782, "<changed/>" }, { 780697463, null } });
-            return activation;
-        }
-
-        private static object Sample(Type type)
-        {
-            if (type == typeof(string)) return "sample";
-            if (type == typeof(double)) return 2.5;
-            if (type == typeof(int)) return 42;
-            if (type == typeof(bool)) return true;
-            if (type == typeof(DateTime)) return new DateTime(2010, 3, 4);
-            if (type.IsEnum) return Enum.ToObject(type, 1);
-            return Activator.CreateInstance(type);
         }
 
         [Theory]
@@ -73,7 +53,7 @@ namespace Backend.Tests
             Assert.Equal(type.Namespace == "Microsoft.Office.Workflow.Actions", activationRow != null);
             if (activationRow != null)
             {
-                ActivationPropertiesProxy activation = FilledActivation();
+                ActivationPropertiesProxy activation = Settings.FilledActivation();
                 activationRow.SetValue(task, activation);
                 ActivationPropertiesProxy bound = Assert.IsType<ActivationPropertiesProxy>(activationRow.GetValue(task));
                 Assert.Same(activation, bound);
@@ -84,7 +64,6 @@ namespace Backend.Tests
             Assert.IsType<LogToHistoryListActivity>(Assert.Single(task.Activities));
         }
 
-        // A setting registered under another name, or a getter reading another setting, fails here.
         [Theory]
         [InlineData(typeof(CollectDataTask))]
         [InlineData(typeof(KeyedCollectDataTask))]
@@ -93,26 +72,7 @@ namespace Backend.Tests
         [InlineData(typeof(DocSetContentsTask))]
         public void EachSettingReadsBackUnsetAsDefaultAndSetThroughItsOwnProperty(Type type)
         {
-            FieldInfo[] fields = type.GetFields(BindingFlags.Public | BindingFlags.Static);
-            Assert.NotEmpty(fields);
-            foreach (FieldInfo field in fields)
-            {
-                DependencyProperty setting = (DependencyProperty)field.GetValue(null);
-                Assert.Equal(field.Name, setting.Name + "Property");
-                DependencyObject task = (DependencyObject)Activator.CreateInstance(type);
-                PropertyDescriptorCollection rows = TypeDescriptor.GetProperties(task);
-                Assert.Equal(setting.PropertyType.IsValueType ? Activator.CreateInstance(setting.PropertyType) : null, rows[setting.Name].GetValue(task));
-
-                object value = Sample(setting.PropertyType);
-                task.SetValue(setting, value);
-                foreach (PropertyDescriptor row in rows)
-                {
-                    if (row.Name == setting.Name)
-                        Assert.Equal(value, row.GetValue(task));
-                    else if (row.PropertyType == setting.PropertyType)
-                        Assert.NotEqual(value, row.GetValue(task));
-                }
-            }
+            Settings.AssertEachReadsBackThroughItsOwnProperty(type);
         }
 
         [Theory]

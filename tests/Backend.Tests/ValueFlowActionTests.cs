@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
-using System.Reflection;
 using System.Workflow.ComponentModel;
 using Microsoft.Office.Workflow.Actions.ProxySupport;
 using Microsoft.SharePoint.WorkflowActions;
@@ -20,30 +19,6 @@ namespace Backend.Tests
             context.Initialize("Documents", 7, Guid.NewGuid(), null, null, "Approval", null, "Report.docx", true, null, null, null, null, null, "http://server/web", null);
             context.ApplyValues(new Hashtable { { 780697463, "12" }, { -1528673364, null } });
             return context;
-        }
-
-        private static ActivationPropertiesProxy FilledActivation()
-        {
-            ActivationPropertiesProxy activation = new ActivationPropertiesProxy();
-            activation.Initialize("Template", "<assoc/>", null, Guid.NewGuid(), null, null, null, "owner", null, 3, null, null, null, null, "http://server/web", null, null, null, null);
-            activation.ApplyValues(new Hashtable { { 1568412782, "<changed/>" }, { 780697463, null } });
-            return activation;
-        }
-
-        private static object Default(Type type)
-        {
-            return type.IsValueType ? Activator.CreateInstance(type) : null;
-        }
-
-        private static object Sample(Type type)
-        {
-            if (type == typeof(string)) return "sample";
-            if (type == typeof(double)) return 2.5;
-            if (type == typeof(int)) return 42;
-            if (type == typeof(DateTime)) return new DateTime(2010, 3, 4);
-            if (type == typeof(TimeSpan)) return TimeSpan.FromMinutes(90);
-            if (type.IsEnum) return Enum.ToObject(type, 1);
-            return Activator.CreateInstance(type);
         }
 
         // A null text stands for a row that takes a proxy object instead of typed text.
@@ -67,7 +42,7 @@ namespace Backend.Tests
             PropertyDescriptorCollection grid = TypeDescriptor.GetProperties(activity, Shown);
 
             PropertyDescriptor row = grid[setting];
-            object value = text == null ? FilledActivation() : row.Converter.ConvertFromInvariantString(text);
+            object value = text == null ? Settings.FilledActivation() : row.Converter.ConvertFromInvariantString(text);
             row.SetValue(activity, value);
             Assert.Equal(value, row.GetValue(activity));
             if (text != null)
@@ -89,7 +64,6 @@ namespace Backend.Tests
             Assert.Same(activity, Assert.Single(root.Activities));
         }
 
-        // A setting registered under another name, or a getter reading another setting, fails here.
         [Theory]
         [InlineData(typeof(AddTimeToDateActivity))]
         [InlineData(typeof(CurrentDateActivity))]
@@ -104,26 +78,7 @@ namespace Backend.Tests
         [InlineData(typeof(ErroredMarkupActivity))]
         public void EachSettingReadsBackUnsetAsDefaultAndSetThroughItsOwnProperty(Type type)
         {
-            FieldInfo[] fields = type.GetFields(BindingFlags.Public | BindingFlags.Static);
-            Assert.NotEmpty(fields);
-            foreach (FieldInfo field in fields)
-            {
-                DependencyProperty setting = (DependencyProperty)field.GetValue(null);
-                Assert.Equal(field.Name, setting.Name + "Property");
-                DependencyObject activity = (DependencyObject)Activator.CreateInstance(type);
-                PropertyDescriptorCollection rows = TypeDescriptor.GetProperties(activity);
-                Assert.Equal(Default(setting.PropertyType), rows[setting.Name].GetValue(activity));
-
-                object value = Sample(setting.PropertyType);
-                activity.SetValue(setting, value);
-                foreach (PropertyDescriptor row in rows)
-                {
-                    if (row.Name == setting.Name)
-                        Assert.Equal(value, row.GetValue(activity));
-                    else if (row.PropertyType == setting.PropertyType)
-                        Assert.NotEqual(value, row.GetValue(activity));
-                }
-            }
+            Settings.AssertEachReadsBackThroughItsOwnProperty(type);
         }
 
         [Fact]
