@@ -41,7 +41,14 @@ namespace Example
                 int dot = name.IndexOf('.');
                 if (dot < 0)
                 {
-                    root.WorkflowFields.Add(new WorkflowDataField(name, value));
+                    try
+                    {
+                        root.WorkflowFields.Add(new WorkflowDataField(name, value));
+                    }
+                    catch (ArgumentException e)
+                    {
+                        return Fail("The workflow field '" + name + "' is refused: " + e.Message);
+                    }
                     continue;
                 }
                 Activity target;

@@ -1,3 +1,6 @@
+using C__108 = Microsoft.Office.Workflow.Actions.ProxySupport.PeoplePickerSettingsProxy;
+using C__109 = Microsoft.Office.Workflow.Actions.ProxySupport.ClientCallableSettingsProxy;
+using C__111 = Microsoft.Office.Workflow.Actions.ProxySupport.HttpThrottleSettingsProxy;
 using C__2 = Microsoft.Office.Workflow.Actions.ProxySupport.SPBasePermissions;
 using C__37 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
 using C__39 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;

@@ -29,7 +29,6 @@ using SPUser = Microsoft.Office.Workflow.Actions.ProxySupport.C__28;
 using SPUserCollection = Microsoft.SharePoint.WorkflowActions.ProxySupport.C__182;
 using SPWebProperties = Microsoft.Office.Workflow.Actions.ProxySupport.C__86;
 using SPWorkflowCollection = Microsoft.SharePoint.WorkflowActions.ProxySupport.C__152;
-using Site = Microsoft.SharePoint.WorkflowActions.ProxySupport.C__211;
 using UserCustomActionCollection = Microsoft.Office.Workflow.Actions.ProxySupport.C__8;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {
 using System;

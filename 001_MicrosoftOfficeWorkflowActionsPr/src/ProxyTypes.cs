@@ -47,7 +47,7 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     }
 
     /// <summary>
-    /// Values of C__113.IsBackwardsCompatible, C__115.IsBackwardsCompatible, C__119.IsBackwardsCompatible, C__121.IsBackwardsCompatible, C__122.IsBackwardsCompatible, . The proxies unbox them as int.
+    /// Values of the IsBackwardsCompatible property of the persisted-object proxies, such as C__113 and C__79. The proxies unbox them as int.
     /// </summary>
     [System.Flags]
     public enum BackwardsCompatibility {
@@ -81,26 +81,7 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     public sealed class C__107 : Microsoft.Web.Design.Remote.ProxyObject {
     }
 
-    /// <summary>
-    /// Proxy of the server object held in C__113.PeoplePickerSettings.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class C__108 : Microsoft.Web.Design.Remote.ProxyObject {
-    }
 
-    /// <summary>
-    /// Proxy of the server object held in C__113.ClientCallableSettings.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class C__109 : Microsoft.Web.Design.Remote.ProxyObject {
-    }
-
-    /// <summary>
-    /// Proxy of the server object held in C__113.HttpThrottleSettings.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class C__111 : Microsoft.Web.Design.Remote.ProxyObject {
-    }
 
     /// <summary>
     /// Proxy of the server object held in C__113.ServiceApplicationProxyGroup.
@@ -222,7 +203,7 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     }
 
     /// <summary>
-    /// Values of C__167.AnonymousPermMask, C__169.AnonymousPermMask, CreateSiteAction.GlobalPermMask. The proxies unbox them as int.
+    /// Values of C__167.AnonymousPermMask and C__169.AnonymousPermMask. The proxies unbox them as int.
     /// </summary>
     [System.Flags]
     public enum C__29 {
@@ -291,19 +272,6 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     public sealed class C__63 : Microsoft.Web.Design.Remote.ProxyObject {
     }
 
-    /// <summary>
-    /// Proxy of the server object held in C__131.FailoverServiceInstance, C__131.ServiceInstance, C__79.DefaultDatabaseInstance.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class C__67 : Microsoft.Web.Design.Remote.ProxyObject {
-    }
-
-    /// <summary>
-    /// Proxy of the server object held in C__79.AntivirusSettings.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class C__68 : Microsoft.Web.Design.Remote.ProxyObject {
-    }
 
     /// <summary>
     /// Proxy of the server object held in C__79.HtmlTransformSettings.
@@ -313,24 +281,10 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     }
 
     /// <summary>
-    /// Proxy of the server object held in C__79.IrmSettings.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class C__70 : Microsoft.Web.Design.Remote.ProxyObject {
-    }
-
-    /// <summary>
     /// Proxy of the server object held in C__113.Prefixes, C__79.HostHeaderPrefixes, C__87.Prefixes.
     /// </summary>
     [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
     public sealed class C__71 : Microsoft.Web.Design.Remote.ProxyObject {
-    }
-
-    /// <summary>
-    /// Proxy of the server object held in C__79.UsageSettings.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class C__73 : Microsoft.Web.Design.Remote.ProxyObject {
     }
 
     /// <summary>
@@ -383,21 +337,21 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     }
 
     /// <summary>
-    /// Proxy of the server object held in C__155.ContentTypeId, C__155.Initialize, C__190.Id, C__190.Initialize, C__191.ContentTypeId, C__191.Initialize, C__215.Initialize, C__215.TaskListCont.
+    /// Proxy of the server object held in C__155.ContentTypeId, C__190.Id, C__191.ContentTypeId and C__215.TaskListContentTypeId.
     /// </summary>
     [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
     public sealed class ContentTypeId : Microsoft.Web.Design.Remote.ProxyObject {
     }
 
     /// <summary>
-    /// Values of Credentialmanager_defaultidentity.CurrentIdentityType, Credentialmanager_identitypool.CurrentIdentityType. The proxies unbox them as int.
+    /// Values of Credentialmanager_identitypool.CurrentIdentityType. The proxies unbox them as int.
     /// </summary>
     [System.Flags]
     public enum Credentialmanager_pooltype {
     }
 
     /// <summary>
-    /// Values of C__113.Status, C__115.Status, C__119.Status, C__120.Status, C__121.Status, C__122.Status, C__126.Status, C__131.Status, C__160.Status, C__79.Status, C. The proxies unbox them as int.
+    /// Values of the Status property of the persisted-object proxies, such as C__113 and C__79. The proxies unbox them as int.
     /// </summary>
     [System.Flags]
     public enum ObjectStatus {
@@ -425,7 +379,7 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     }
 
     /// <summary>
-    /// Values of C__113.ApplicationPrincipalMaxRights, C__113.RightsMask, C__163.EffectiveBasePermissions, C__165.EffectiveBasePermissions, C__167.AnonymousPermMask64,. The proxies unbox them as ulong.
+    /// Values of the permission masks, such as C__113.RightsMask, C__167.AnonymousPermMask64 and SPWeb.EffectiveBasePermissions. The proxies unbox them as ulong.
     /// </summary>
     [System.Flags]
     public enum SPBasePermissions : ulong {
@@ -467,7 +421,7 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     }
 
     /// <summary>
-    /// Proxy of the server object held in CreateSiteAction.AllWebs, SPWeb.Webs.
+    /// Proxy of the server object held in SPWeb.Webs.
     /// </summary>
     [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
     public sealed class SPWebCollection : Microsoft.Web.Design.Remote.ProxyObject {
@@ -495,7 +449,7 @@ namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     }
 
     /// <summary>
-    /// Proxy of the server object held in C__167.DescriptionResource, C__167.TitleResource, C__169.DescriptionResource, C__169.TitleResource, C__190.DescriptionResource, C__190.NameResource, C.
+    /// Proxy of the server object held in the TitleResource, DescriptionResource and NameResource properties of C__167, C__169, C__190 and SPWeb.
     /// </summary>
     [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
     public sealed class UserResource : Microsoft.Web.Design.Remote.ProxyObject {

@@ -1,5 +1,6 @@
 using C__37 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
 using C__39 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
+using C__67 = Microsoft.SharePoint.WorkflowActions.ProxySupport.ServiceInstanceInfo;
 namespace Microsoft.Office.Workflow.Actions.ProxySupport {
     using System;
     using System.Collections;

@@ -80,20 +80,20 @@ namespace Microsoft.SharePoint.WorkflowActions
 		/// InProperties and OutProperties share one type, so only the registered name keeps the two
 		/// values apart.
 		/// </summary>
-		public static DependencyProperty InPropertiesProperty = DependencyProperty.Register("InProperties", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__221), typeof(Microsoft.SharePoint.WorkflowActions.CollectDataTask));
+		public static DependencyProperty InPropertiesProperty = DependencyProperty.Register("InProperties", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114), typeof(Microsoft.SharePoint.WorkflowActions.CollectDataTask));
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		[Browsable(true)]
-		public Microsoft.SharePoint.WorkflowActions.ProxySupport.C__221 InProperties
+		public Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114 InProperties
 		{
-			get { return ((Microsoft.SharePoint.WorkflowActions.ProxySupport.C__221)(base.GetValue(Microsoft.SharePoint.WorkflowActions.CollectDataTask.InPropertiesProperty))); }
+			get { return ((Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114)(base.GetValue(Microsoft.SharePoint.WorkflowActions.CollectDataTask.InPropertiesProperty))); }
 			set { base.SetValue(Microsoft.SharePoint.WorkflowActions.CollectDataTask.InPropertiesProperty, value); }
 		}
-		public static DependencyProperty OutPropertiesProperty = DependencyProperty.Register("OutProperties", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__221), typeof(Microsoft.SharePoint.WorkflowActions.CollectDataTask));
+		public static DependencyProperty OutPropertiesProperty = DependencyProperty.Register("OutProperties", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114), typeof(Microsoft.SharePoint.WorkflowActions.CollectDataTask));
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		[Browsable(true)]
-		public Microsoft.SharePoint.WorkflowActions.ProxySupport.C__221 OutProperties
+		public Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114 OutProperties
 		{
-			get { return ((Microsoft.SharePoint.WorkflowActions.ProxySupport.C__221)(base.GetValue(Microsoft.SharePoint.WorkflowActions.CollectDataTask.OutPropertiesProperty))); }
+			get { return ((Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114)(base.GetValue(Microsoft.SharePoint.WorkflowActions.CollectDataTask.OutPropertiesProperty))); }
 			set { base.SetValue(Microsoft.SharePoint.WorkflowActions.CollectDataTask.OutPropertiesProperty, value); }
 		}
 		private void Initialize() { }

@@ -141,7 +141,7 @@ namespace Backend.Tests
             Assert.Same(key, byKey.TaskId);
 
             // InProperties and OutProperties share a type; only the registered name keeps them apart.
-            C__221 inProperties = new C__221();
+            var inProperties = new Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114();
             byKey.InProperties = inProperties;
             Assert.Same(inProperties, byKey.InProperties);
             Assert.Null(byKey.OutProperties);

@@ -6,7 +6,7 @@ using C__34 = Microsoft.Office.Workflow.Actions.ProxySupport.ObjectStatus;
 using C__49 = Microsoft.Office.Workflow.Actions.ProxySupport.BackwardsCompatibility;
 using C__50 = Microsoft.SharePoint.WorkflowActions.ProxySupport.UpgradeContext_9da8697bd88549eea6b70cd4f6a89db4;
 using C__64 = Microsoft.Office.Workflow.Actions.ProxySupport.C__121;
-using C__67 = Microsoft.Office.Workflow.Actions.ProxySupport.C__67;
+using C__67 = Microsoft.SharePoint.WorkflowActions.ProxySupport.ServiceInstanceInfo;
 using C__91 = Microsoft.Office.Workflow.Actions.ProxySupport.C__90;
 using System;
 using Microsoft.Web.Design.Remote;

@@ -46,13 +46,6 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport {
     }
 
     /// <summary>
-    /// Proxy of the server object held in CollectDataTask.InProperties, CollectDataTask.OutProperties.
-    /// </summary>
-    [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
-    public sealed class C__221 : Microsoft.Web.Design.Remote.ProxyObject {
-    }
-
-    /// <summary>
     /// Proxy of the server object held in C__78.RestrictedTypes.
     /// </summary>
     [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
@@ -67,7 +60,7 @@ namespace Microsoft.SharePoint.WorkflowActions.ProxySupport {
     }
 
     /// <summary>
-    /// Values of C__148.EffectiveAuditMask, SPDirectoryProxy.EffectiveAuditMask, SPSecurable.AuditFlags, SPSecurable.EffectiveAuditMask. The proxies unbox them as int.
+    /// Values of the audit masks, such as SPSecurable.AuditFlags and SPSecurable.EffectiveAuditMask. The proxies unbox them as int.
     /// </summary>
     [System.Flags]
     public enum SPWeAuditMask {

@@ -72,20 +72,20 @@ namespace Microsoft.SharePoint.WorkflowActions.WithKey
 		/// InProperties and OutProperties share one type, so only the registered name tells them
 		/// apart in markup.
 		/// </summary>
-		public static DependencyProperty InPropertiesProperty = DependencyProperty.Register("InProperties", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__221), typeof(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask));
+		public static DependencyProperty InPropertiesProperty = DependencyProperty.Register("InProperties", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114), typeof(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask));
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		[Browsable(true)]
-		public Microsoft.SharePoint.WorkflowActions.ProxySupport.C__221 InProperties
+		public Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114 InProperties
 		{
-			get { return ((Microsoft.SharePoint.WorkflowActions.ProxySupport.C__221)(base.GetValue(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask.InPropertiesProperty))); }
+			get { return ((Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114)(base.GetValue(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask.InPropertiesProperty))); }
 			set { base.SetValue(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask.InPropertiesProperty, value); }
 		}
-		public static DependencyProperty OutPropertiesProperty = DependencyProperty.Register("OutProperties", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__221), typeof(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask));
+		public static DependencyProperty OutPropertiesProperty = DependencyProperty.Register("OutProperties", typeof(Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114), typeof(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask));
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
 		[Browsable(true)]
-		public Microsoft.SharePoint.WorkflowActions.ProxySupport.C__221 OutProperties
+		public Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114 OutProperties
 		{
-			get { return ((Microsoft.SharePoint.WorkflowActions.ProxySupport.C__221)(base.GetValue(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask.OutPropertiesProperty))); }
+			get { return ((Microsoft.SharePoint.WorkflowActions.ProxySupport.C__114)(base.GetValue(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask.OutPropertiesProperty))); }
 			set { base.SetValue(Microsoft.SharePoint.WorkflowActions.WithKey.CollectDataTask.OutPropertiesProperty, value); }
 		}
 		private void Initialize() { }
